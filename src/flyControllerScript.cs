@@ -3,6 +3,9 @@ using UnityEngine;
 [Serializable]
 public partial class flyControllerScript : MonoBehaviour
 {
+	public float lookSpeed, moveSpeed;
+	private float rotationX, rotationY;
+
 	public flyControllerScript() : base()
 	{
 		this.lookSpeed = 15f;
@@ -17,13 +20,6 @@ public partial class flyControllerScript : MonoBehaviour
 		this.transform.localRotation = Quaternion.AngleAxis(this.rotationX, Vector3.up);
 		// Yaw is applied first, then pitch about the yawed left axis, so the camera never rolls.
 		this.transform.localRotation = (this.transform.localRotation * Quaternion.AngleAxis(this.rotationY, Vector3.left));
-		this.transform.position += (this.transform.forward * this.moveSpeed) * Input.GetAxis("Vertical");
-		this.transform.position += (this.transform.right * this.moveSpeed) * Input.GetAxis("Horizontal");
-		if (Input.GetKey("space"))
-		{
-			this.transform.position += this.transform.up * this.moveSpeed;
-		}
-		// Speed set here moves the next frame, so the first frame moves at the constructor's 15.
 		if (Input.GetKey("left shift"))
 		{
 			this.moveSpeed = 0.4f;
@@ -31,6 +27,12 @@ public partial class flyControllerScript : MonoBehaviour
 		else
 		{
 			this.moveSpeed = 0.1f;
+		}
+		this.transform.position += (this.transform.forward * this.moveSpeed) * Input.GetAxis("Vertical");
+		this.transform.position += (this.transform.right * this.moveSpeed) * Input.GetAxis("Horizontal");
+		if (Input.GetKey("space"))
+		{
+			this.transform.position += this.transform.up * this.moveSpeed;
 		}
 	}
 

@@ -16,7 +16,7 @@ public partial class flyControllerScript : MonoBehaviour
 	{
 		this.rotationX += Input.GetAxis("Mouse X") * this.lookSpeed;
 		this.rotationY += Input.GetAxis("Mouse Y") * this.lookSpeed;
-		this.rotationY = Mathf.Clamp((float)this.rotationY, -(float)90, (float)90);
+		this.rotationY = Mathf.Clamp(this.rotationY, -90, 90);
 		this.transform.localRotation = Quaternion.AngleAxis(this.rotationX, Vector3.up);
 		// Yaw is applied first, then pitch about the yawed left axis, so the camera never rolls.
 		this.transform.localRotation = (this.transform.localRotation * Quaternion.AngleAxis(this.rotationY, Vector3.left));

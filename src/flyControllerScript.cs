@@ -6,7 +6,7 @@ public partial class flyControllerScript : MonoBehaviour
 	public float lookSpeed, moveSpeed;
 	private float rotationX, rotationY;
 
-	public flyControllerScript() : base()
+	public flyControllerScript()
 	{
 		this.lookSpeed = 15f;
 		this.moveSpeed = 15f;
